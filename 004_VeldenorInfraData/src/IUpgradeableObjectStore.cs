@@ -1,0 +1,7 @@
+namespace Veldenor.Infra.Data
+{
+    public interface IUpgradeableObjectStore
+    {
+        void UpgradeIfNeeded();
+    }
+}

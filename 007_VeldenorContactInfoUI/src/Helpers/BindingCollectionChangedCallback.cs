@@ -1,0 +1,4 @@
+namespace Veldenor.ContactInfo.UI.Helpers
+{
+    internal delegate void BindingCollectionChangedCallback();
+}
