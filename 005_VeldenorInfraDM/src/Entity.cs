@@ -48,7 +48,8 @@ namespace Veldenor.Infra.DM {
 		public virtual void CancelChanges() {
 			if(_isEditMode) {
 				foreach(string propertyName in GetAllPropertyNames()) {
-					SetValue(propertyName, _oldValues[propertyName]);
+					object oldValue;
+					SetValue(propertyName, _oldValues.TryGetValue(propertyName, out oldValue) ? oldValue : null);
 				}
 				_isEditMode = false;
 			}

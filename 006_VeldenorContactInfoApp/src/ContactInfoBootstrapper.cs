@@ -6,6 +6,7 @@ using Veldenor.Infra.UILogic.Services;
 
 namespace Veldenor.ContactInfo.App
 {
+    using Infra = Veldenor.Infra;
     // Class: ContactInfoBootstrapper
     public class ContactInfoBootstrapper : ContactInfoBootstrapperBase
     {

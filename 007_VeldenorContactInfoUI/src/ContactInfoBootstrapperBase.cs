@@ -18,7 +18,6 @@ namespace Veldenor.ContactInfo.UI
     using Veldenor.Infra.UI.ViewModels;
     using Veldenor.Infra.UILogic.Services;
     using Veldenor.Infra.DM;
-    using System.Windows.Threading;
     using Veldenor.ContactInfo.UI.Data;
     using Veldenor.ContactInfo.UI.Services;
     

@@ -309,6 +309,20 @@ namespace Veldenor.ContactInfo.Infra.MicrosoftTagService
         }
     }
 
+    [DataContract(Name = "TagFault", Namespace = "http://www.ws.tag.microsoft.com/ver1")]
+    [DebuggerStepThrough]
+    [GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class TagFault
+    {
+    }
+
+    [DataContract(Name = "BarCodeFault", Namespace = "http://www.ws.tag.microsoft.com/ver1")]
+    [DebuggerStepThrough]
+    [GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class BarCodeFault
+    {
+    }
+
     [KnownType(typeof(DialerTag))]
     [DebuggerStepThrough]
     [KnownType(typeof(URITag))]

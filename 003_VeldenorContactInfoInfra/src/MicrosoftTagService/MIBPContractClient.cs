@@ -84,19 +84,8 @@ namespace Veldenor.ContactInfo.Infra.MicrosoftTagService {
         
         private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
         
-        public MIBPContractClient() {
-        }
-        
-        public MIBPContractClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public MIBPContractClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public MIBPContractClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+        public MIBPContractClient() : 
+                base(new BasicHttpBinding(), new EndpointAddress(System.Environment.GetEnvironmentVariable("TAG_SERVICE_URL") ?? "http://ws.tag.microsoft.com/MIBPService.svc")) {
         }
         
         public MIBPContractClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

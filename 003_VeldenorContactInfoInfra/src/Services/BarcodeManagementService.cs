@@ -25,7 +25,7 @@ namespace Veldenor.ContactInfo.Infra.Services
 
 		public bool GenerateBarcodeImage(string tagName, BarcodeType type, string text, string imageFilename)
 		{
-			if (type == BarcodeType.QR)
+			if (type == BarcodeType.QR_Code)
 			{
 				WP7BarcodeManager.ScanMode = BarcodeFormat.QR_CODE;
 				try
@@ -40,7 +40,7 @@ namespace Veldenor.ContactInfo.Infra.Services
 					return false;
 				}
 			}
-			else if (type == BarcodeType.Tag)
+			else if (type == BarcodeType.MS_TAG)
 			{
 				var client = new MIBPContractClient();
 

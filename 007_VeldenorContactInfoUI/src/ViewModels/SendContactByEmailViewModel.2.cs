@@ -13,7 +13,7 @@ using Veldenor.Infra.UI.ViewModels;
 
 namespace Veldenor.ContactInfo.UI.ViewModels
 {
-    public class SendContactByEmailViewModel : SendEmailViewModel
+    public partial class SendContactByEmailViewModel : SendEmailViewModel
     {
         private readonly ContactInfoObjectStore _store;
         private readonly IUserInfoExportManager _userInfoExportManager;

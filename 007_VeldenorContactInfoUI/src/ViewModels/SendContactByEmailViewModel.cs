@@ -7,7 +7,7 @@ namespace Veldenor.ContactInfo.UI.ViewModels
     using Caliburn.Micro;
     using Veldenor.Infra.UI.ViewModels;
 
-    public class SendContactByEmailViewModel : SendEmailViewModel
+    public partial class SendContactByEmailViewModel : SendEmailViewModel
     {
         public SendContactByEmailViewModel(INavigationService navigationService)
             : base(navigationService)

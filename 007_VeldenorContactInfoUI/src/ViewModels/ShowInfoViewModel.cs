@@ -11,6 +11,7 @@ using IScreen = Caliburn.Micro.IScreen;
 
 namespace Veldenor.ContactInfo.UI.ViewModels
 {
+    using Infra = Veldenor.Infra;
     public class ShowInfoViewModel : Conductor<IScreen>.Collection.AllActive 
     {
         private readonly ContactInfoObjectStore _store;
@@ -227,7 +228,7 @@ namespace Veldenor.ContactInfo.UI.ViewModels
 
             var deviceID = (byte[])Microsoft.Phone.Info.DeviceExtendedProperties.GetValue("DeviceUniqueId");
             var phoneId = Convert.ToBase64String(deviceID);
-            _barcodeService.GenerateBarcodeImage(phoneId, BarcodeType.QRCode, vCard, "contactInfoBarcode.jpg");
+            _barcodeService.GenerateBarcodeImage(phoneId, BarcodeType.QR_Code, vCard, "contactInfoBarcode.jpg");
         }
     }
 }
