@@ -40,8 +40,6 @@ namespace Microsoft.Phone.Controls
 
         public Uri CurrentSource { get { return _current == null ? null : _current.Source; } }
 
-        public bool CanGoBack { get { return _backStack.Count > 0; } }
-
         public bool Navigate(Uri source)
         {
             if (_current != null)
@@ -170,10 +168,7 @@ namespace Microsoft.Xna.Framework.GamerServices
 {
     public enum MessageBoxIcon
     {
-        None,
-        Alert,
-        Error,
-        Warning
+        None
     }
 
     public static class Guide

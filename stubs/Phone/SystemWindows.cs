@@ -44,7 +44,7 @@ namespace System.Windows
     }
 
     /// <summary>Reads XAML that a part embeds under its path.</summary>
-    public static class Xaml
+    internal static class Xaml
     {
         public static readonly XNamespace X = "http://schemas.microsoft.com/winfx/2006/xaml";
 
@@ -109,16 +109,6 @@ namespace System.Windows
 
     public class DependencyPropertyChangedEventArgs : EventArgs
     {
-        public DependencyPropertyChangedEventArgs(DependencyProperty property, object oldValue, object newValue)
-        {
-            Property = property;
-            OldValue = oldValue;
-            NewValue = newValue;
-        }
-
-        public DependencyProperty Property { get; private set; }
-        public object OldValue { get; private set; }
-        public object NewValue { get; private set; }
     }
 
     public class PropertyMetadata
@@ -137,12 +127,11 @@ namespace System.Windows
     {
         private DependencyProperty() { }
 
-        public string Name { get; private set; }
         internal PropertyMetadata Metadata { get; private set; }
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata typeMetadata)
         {
-            return new DependencyProperty { Name = name, Metadata = typeMetadata ?? new PropertyMetadata(null, null) };
+            return new DependencyProperty { Metadata = typeMetadata ?? new PropertyMetadata(null, null) };
         }
     }
 
@@ -161,7 +150,7 @@ namespace System.Windows
             object old = GetValue(dp);
             _values[dp] = value;
             if (!Equals(old, value) && dp.Metadata.PropertyChangedCallback != null)
-                dp.Metadata.PropertyChangedCallback(this, new DependencyPropertyChangedEventArgs(dp, old, value));
+                dp.Metadata.PropertyChangedCallback(this, new DependencyPropertyChangedEventArgs());
         }
     }
 

@@ -1,8 +1,8 @@
 /*
  * Shared logic for pages that edit one contact-card entity. Save commits the pending edits through
  * ApplyChanges, and Cancel drops them through CancelChanges. Each logs an audit event and then
- * returns to the previous page. UserInfoSection must be set before either is called; setting it
- * starts edit mode.
+ * returns to the previous page. UserInfoSection must be set before either is called.
+ * Setting it starts edit mode.
  */
 namespace Veldenor.ContactInfo.UI.ViewModels
 {
