@@ -127,7 +127,7 @@ namespace ContactInfo.Tests
             ShowInfoViewModel myInfo = StartOnMyInfo();
             SaveOnePhoneAndOneEmail(myInfo);
 
-            Type("ok\nbuy\nbuy\n");
+            Type("\nbuy\nbuy\n");
             myInfo.ModifySection(Section<UserInfoPhoneSectionViewModel>(1));
             myInfo.ModifySection(Section<UserInfoPhoneSectionViewModel>(1));
             myInfo.ModifySection(Section<UserInfoEmailSectionViewModel>(1));
