@@ -111,10 +111,7 @@ namespace Veldenor.Infra.DM {
 		}
 
 		protected void SetValue(string propertyName, object value) {
-			if(!_values.ContainsKey(propertyName) || _values[propertyName] != value) {
-				_values[propertyName] = value;
-				NotifyPropertyChanged(propertyName);
-
+			if(!_values.ContainsKey(propertyName) || !Equals(_values[propertyName], value)) {
 				ClearErrorFromProperty(propertyName);
 				_values[propertyName] = value;
 				NotifyPropertyChanged(propertyName);
