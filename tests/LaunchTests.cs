@@ -78,7 +78,7 @@ namespace ContactInfo.Tests
             Assert.Equal(Visibility.Collapsed, Convert("Ann", ""));
             Assert.Equal(Visibility.Collapsed, Convert(null, "Lee"));
             Assert.Equal(Visibility.Visible, Convert());
-            Assert.Throws<System.InvalidCastException>(() => Convert(42));
+            Assert.Equal(Visibility.Collapsed, Convert("Ann", 42));
         }
 
         [Fact]

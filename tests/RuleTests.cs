@@ -75,6 +75,9 @@ namespace ContactInfo.Tests
             raised.Clear();
             card.Phones = new List<UserPhone>();
             Assert.Empty(raised);
+
+            section.UserInfoSection = null;
+            Assert.False(section.HasNameOrCompany);
         }
 
         private class Validated : NotifyingObject

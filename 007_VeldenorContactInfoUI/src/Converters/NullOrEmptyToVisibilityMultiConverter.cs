@@ -1,7 +1,7 @@
 /*
  * Multi-binding converter that shows an element only when every bound value is a non-empty string.
- * Each value is cast to string, so a bound value of any other type throws. The first null or empty
- * value returns Collapsed, and an empty values array returns Visible. ConvertBack throws.
+ * A value of any other type counts as empty. The first null or empty value returns Collapsed, and
+ * an empty values array returns Visible. ConvertBack throws.
  */
 using System;
 using System.Windows;
@@ -16,9 +16,9 @@ namespace Veldenor.ContactInfo.UI.Converters
     {
         public object Convert(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            foreach(string val in values)
+            foreach(object val in values)
             {
-                if (string.IsNullOrEmpty(val)) return Visibility.Collapsed;
+                if (string.IsNullOrEmpty(val as string)) return Visibility.Collapsed;
             }
             return Visibility.Visible;
         }

@@ -25,7 +25,8 @@ namespace Veldenor.ContactInfo.UI.ViewModels
         protected override void OnUserInfoSectionChanged()
         {
             base.OnUserInfoSectionChanged();
-            UserInfoSection.StartEditMode();
+            if (UserInfoSection != null)
+                UserInfoSection.StartEditMode();
         }
 
         public void Save()

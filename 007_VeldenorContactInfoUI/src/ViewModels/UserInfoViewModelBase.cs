@@ -23,8 +23,11 @@ namespace Veldenor.ContactInfo.UI.ViewModels
                 // subscribed to it a second time.
                 if(_userInfoSection != value)
                 {
+                    if(_userInfoSection != null)
+                        _userInfoSection.PropertyChanged -= UserInfoSectionPropertyChanged;
                     _userInfoSection = value;
-                    _userInfoSection.PropertyChanged += UserInfoSectionPropertyChanged;
+                    if(_userInfoSection != null)
+                        _userInfoSection.PropertyChanged += UserInfoSectionPropertyChanged;
                     NotifyOfPropertyChange(() => UserInfoSection);
                     OnUserInfoSectionChanged();
                 }
