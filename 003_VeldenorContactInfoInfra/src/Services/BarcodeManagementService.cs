@@ -67,6 +67,7 @@ namespace Veldenor.ContactInfo.Infra.Services
 				};
 				var tag = new VCardTag { Title = tagName, FirstName = "Dana", UTCStartDate = DateTime.UtcNow };
 				client.CreateTagAsync(Credential, CategoryName, tag);
+				return true;
 			}
 
 			return false;
