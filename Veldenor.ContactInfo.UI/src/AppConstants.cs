@@ -1,6 +1,6 @@
 /*
- * Holds the file name of the barcode image, which ShareInfoViewModel uses for loading the image
- * and for matching events.
+ * Holds the file name of the barcode image: ShowInfoViewModel saves the image under it,
+ * ShareInfoViewModel loads it and matches events by it, and SendBarcodeByEmailViewModel attaches it.
  */
 namespace Veldenor.ContactInfo.UI
 {

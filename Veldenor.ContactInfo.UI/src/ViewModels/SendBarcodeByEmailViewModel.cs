@@ -25,7 +25,7 @@ namespace Veldenor.ContactInfo.UI.ViewModels
             Subject = "Sharing my contact info as a barcode";
             Body = "Barcode image is attached.";
 
-            var imgStream = _barcodeService.LoadBarcodeImage("contactInfoBarcode.jpg");
+            var imgStream = _barcodeService.LoadBarcodeImage(AppConstants.BarcodeFilename);
             // Without a stored image, the mail still gets its subject and body but no attachment.
             if(imgStream != null)
             {

@@ -228,7 +228,7 @@ namespace Veldenor.ContactInfo.UI.ViewModels
 
             var deviceID = (byte[])Microsoft.Phone.Info.DeviceExtendedProperties.GetValue("DeviceUniqueId");
             var phoneId = Convert.ToBase64String(deviceID);
-            _barcodeService.GenerateBarcodeImage(phoneId, BarcodeType.QR_Code, vCard, "contactInfoBarcode.jpg");
+            _barcodeService.GenerateBarcodeImage(phoneId, BarcodeType.QR_Code, vCard, AppConstants.BarcodeFilename);
         }
     }
 }
