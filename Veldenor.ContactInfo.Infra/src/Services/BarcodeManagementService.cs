@@ -56,8 +56,7 @@ namespace Veldenor.ContactInfo.Infra.Services
 				{
 					if (args.Error == null)
 					{
-						byte[] imageData = args.Result;
-						Stream imageStream = new MemoryStream(imageData);
+						Stream imageStream = new MemoryStream(args.Result);
 						var image = new BitmapImage();
 						// Decodes the returned PNG bytes so that SaveImage can re-encode them as
 						// JPEG.

@@ -35,20 +35,17 @@ namespace Veldenor.ContactInfo.UI.Services
             
             if (!string.IsNullOrEmpty(userInfo.Company))
             {
-                string org = string.Format("ORG:{0}", userInfo.Company);
-                strBuilder.AppendLine(org);
+                strBuilder.AppendLine(string.Format("ORG:{0}", userInfo.Company));
             }
             
             foreach (var email in userInfo.Emails)
             {
-                string e = string.Format("EMAIL;TYPE=INTERNET;TYPE={0}:{1}", email.Type, email.Address);
-                strBuilder.AppendLine(e);
+                strBuilder.AppendLine(string.Format("EMAIL;TYPE=INTERNET;TYPE={0}:{1}", email.Type, email.Address));
             }
 
             foreach (var phone in userInfo.Phones)
             {
-                string t = string.Format("TEL;TYPE={0}:{1}", ConvertPhoneType(phone.Type), phone.Number); 
-                strBuilder.AppendLine(t);
+                strBuilder.AppendLine(string.Format("TEL;TYPE={0}:{1}", ConvertPhoneType(phone.Type), phone.Number));
             }
             strBuilder.AppendLine("END:VCARD");
 
@@ -62,8 +59,7 @@ namespace Veldenor.ContactInfo.UI.Services
         /// </summary>
         private static string ConvertPhoneType(string phoneType)
         {
-            string type = phoneType;
-            switch (type)
+            switch (phoneType)
             {
                 case "mobile": return "CELL";
                 case "home": return "HOME";

@@ -23,8 +23,7 @@ namespace Veldenor.ContactInfo.UI.Services
             where TViewModel : UserInfoSectionViewModelBase<TUserInfoSecion>
             where TUserInfoSecion : Entity
         {
-            var viewModel = _container.GetInstance<TViewModel>();
-            return viewModel;
+            return _container.GetInstance<TViewModel>();
         }
     }
 }

@@ -36,8 +36,7 @@ namespace Veldenor.ContactInfo.UI.ViewModels
         {
             base.OnInitialize();
 
-            var userInfo = _store.GetUserInfo();
-            if (userInfo == null)
+            if (_store.GetUserInfo() == null)
             {
                 ActivateItem(Items[1]);
             }

@@ -31,8 +31,7 @@ namespace Veldenor.ContactInfo.UI.ViewModels
             {
                 var bi = new BitmapImage();
                 bi.SetSource(imgStream);
-                var data = ConvertToBytes(bi);
-                Attachment = data;
+                Attachment = ConvertToBytes(bi);
                 AttachmentType = "image/jpeg";
                 AttachmentName = "barcode.jpg";
             }

@@ -36,9 +36,7 @@ namespace Veldenor.ContactInfo.UI.ViewModels
             UserInfo userInfo = _store.GetUserInfo();
             string vCard = _userInfoExportManager.ExportToVCard(userInfo);
             // The attachment is a byte array, so the vCard text is encoded here as UTF-8.
-            var content = Encoding.UTF8.GetBytes(vCard);
-
-            Attachment = content;
+            Attachment = Encoding.UTF8.GetBytes(vCard);
             AttachmentType = "text/x-vcard";
             AttachmentName = "contactinfo.vcf";
         }
