@@ -80,13 +80,13 @@ namespace Veldenor.ContactInfo.Infra.Services
 				{
 					using (IsolatedStorageFileStream iFS = isoStore.OpenFile(imageFileName, FileMode.Open))
 					{
-						var MS = new MemoryStream();
+						var memoryStream = new MemoryStream();
 						// Setting the length first makes GetBuffer span the whole file, and the
 						// position stays at zero for the caller.
-						MS.SetLength(iFS.Length);
-						iFS.Read(MS.GetBuffer(), 0, (int)iFS.Length);
+						memoryStream.SetLength(iFS.Length);
+						iFS.Read(memoryStream.GetBuffer(), 0, (int)iFS.Length);
 						iFS.Close();
-						return MS;
+						return memoryStream;
 					}
 				}
 			}

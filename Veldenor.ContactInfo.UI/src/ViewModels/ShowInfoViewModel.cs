@@ -43,19 +43,19 @@ namespace Veldenor.ContactInfo.UI.ViewModels
                 ModifySection<EditNameViewModel, UserInfo>(((UserInfoNameSectionViewModel)dataContext).UserInfoSection);
 
             if (dataContext is UserInfoPhoneSectionViewModel)
-                TryModifysection<UserInfoPhoneSectionViewModel, EditPhoneViewModel, UserPhone>((UserInfoPhoneSectionViewModel)dataContext, "phone number");
+                TryModifySection<UserInfoPhoneSectionViewModel, EditPhoneViewModel, UserPhone>((UserInfoPhoneSectionViewModel)dataContext, "phone number");
             
             if (dataContext is UserInfoEmailSectionViewModel)
-                TryModifysection<UserInfoEmailSectionViewModel, EditEmailViewModel, UserEmail>((UserInfoEmailSectionViewModel)dataContext, "email address");
+                TryModifySection<UserInfoEmailSectionViewModel, EditEmailViewModel, UserEmail>((UserInfoEmailSectionViewModel)dataContext, "email address");
         }
 
         private bool IsEmptySection<TSectionViewModel>(TSectionViewModel sectionViewModel) where TSectionViewModel : class
         {
-            var phoneViewModels = Items.OfType<TSectionViewModel>();
-            return phoneViewModels.Count() > 1 && phoneViewModels.Last() == sectionViewModel;
+            var sectionViewModels = Items.OfType<TSectionViewModel>();
+            return sectionViewModels.Count() > 1 && sectionViewModels.Last() == sectionViewModel;
         }
 
-        private void TryModifysection<TViewSectionViewModel, TEditSectionViewModel, TSectionModel>(TViewSectionViewModel sectionViewModel, string modelTypeStr)
+        private void TryModifySection<TViewSectionViewModel, TEditSectionViewModel, TSectionModel>(TViewSectionViewModel sectionViewModel, string modelTypeStr)
             where TSectionModel : Infra.DM.Entity
             where TViewSectionViewModel : UserInfoViewModelBase<TSectionModel>
             where TEditSectionViewModel : EditUserInfoViewModelBase<TSectionModel>
@@ -114,11 +114,11 @@ namespace Veldenor.ContactInfo.UI.ViewModels
             if (sectionViewModel != null)
             {
                 sectionViewModel.UserInfoSection = model;
-                var lastPhone = Items.OfType<TSectionViewModel>().LastOrDefault();
-                if (lastPhone != null)
+                var lastSection = Items.OfType<TSectionViewModel>().LastOrDefault();
+                if (lastSection != null)
                 {
-                    var lastPhoneIndex = Items.IndexOf(lastPhone);
-                    Items.Insert(lastPhoneIndex + 1, sectionViewModel);
+                    var lastSectionIndex = Items.IndexOf(lastSection);
+                    Items.Insert(lastSectionIndex + 1, sectionViewModel);
                 }
                 else
                     Items.Add(sectionViewModel);
