@@ -1,4 +1,4 @@
-// Jobs 3 to 7: editing the card from the started app, as the user taps through it.
+// Editing the card from the started app, as the user taps through it.
 using System.Linq;
 using System.Text;
 using Veldenor.ContactInfo.DM;

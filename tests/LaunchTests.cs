@@ -1,4 +1,4 @@
-// Job 1 and 2: the app starts on its main page and shows the card; job 14: converters and BindingSlave.
+// The app starts on its main page and shows the card; the converters and BindingSlave.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;

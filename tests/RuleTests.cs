@@ -1,4 +1,4 @@
-// The rules the editing jobs rest on: the vCard lines, the name section's flags and the validator
+// The rules that editing rests on: the vCard lines, the name section's flags and the validator
 // errors of NotifyingObject.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Jobs 8 to 12: the share tab, the two e-mails through the mail stand-in, the kept draft and the
+// The share tab, the two e-mails through the mail stand-in, the kept draft and the
 // about page, from the started app.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Job 13: tag barcodes through the tag web service stand-in.
+// Tag barcodes through the tag web service stand-in.
 using System;
 using System.Threading;
 using Caliburn.Micro;
