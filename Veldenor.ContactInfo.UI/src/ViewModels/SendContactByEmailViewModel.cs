@@ -1,6 +1,7 @@
 /*
- * E-mail screen for sharing contact details. It adds nothing to SendEmailViewModel beyond passing
- * the navigation service to it.
+ * E-mail screen for sharing contact details. This piece holds the constructor that only passes the
+ * navigation service to SendEmailViewModel; the vCard attachment is in
+ * SendContactByEmailViewModel.VCardAttachment.cs.
  */
 namespace Veldenor.ContactInfo.UI.ViewModels
 {
